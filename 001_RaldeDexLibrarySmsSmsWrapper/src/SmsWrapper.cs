@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Web;
 using System.Net;
-using RaldeDex.Library.Utils;
 
 namespace RaldeDex.Library.Sms.SmsWrapper
 {

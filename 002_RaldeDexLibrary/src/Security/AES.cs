@@ -79,7 +79,8 @@ namespace RaldeDex.Library.Security
                     resultArray = cTransform.TransformFinalBlock(decryptArray, 0, decryptArray.Length);
                 }
 
-                return UTF8Encoding.UTF8.GetString(resultArray);
+                // Zero padding leaves trailing NUL characters after the text; they are not part of it.
+                return UTF8Encoding.UTF8.GetString(resultArray).TrimEnd('\0');
             }
             catch (Exception ex)
             {

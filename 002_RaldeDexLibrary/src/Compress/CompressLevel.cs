@@ -1,0 +1,10 @@
+namespace RaldeDex.Library.Compress
+{
+    /// <summary>
+    ///     Compress level.
+    /// </summary>
+    public enum CompressLevel
+    {
+        Low
+    }
+}

@@ -1,0 +1,12 @@
+namespace RaldeDex.Library.Compress
+{
+    /// <summary>
+    ///     Compress type.
+    /// </summary>
+    public enum CompressType
+    {
+        Deflate,
+
+        GZip
+    }
+}
