@@ -35,10 +35,10 @@ namespace RaldeDex.Library.Tests
         /// <summary>
         /// Returns the response headers, a line each, then an empty line and the body.
         /// </summary>
-        public string Get(string query, string cookie)
+        public string Get(string query, string cookie, string host = "www.example.com")
         {
             var output = new StringWriter();
-            var request = new Request(query, cookie, output);
+            var request = new Request(query, cookie, host, output);
             HttpRuntime.ProcessRequest(request);
             request.Done.WaitOne(TimeSpan.FromSeconds(30));
             return string.Join("\n", request.Headers) + "\n\n" + output;
@@ -49,10 +49,12 @@ namespace RaldeDex.Library.Tests
             public readonly List<string> Headers = new List<string>();
             public readonly ManualResetEvent Done = new ManualResetEvent(false);
             private readonly string cookie;
+            private readonly string host;
 
-            public Request(string query, string cookie, TextWriter output) : base("cookies.ashx", query, output)
+            public Request(string query, string cookie, string host, TextWriter output) : base("cookies.ashx", query, output)
             {
                 this.cookie = cookie;
+                this.host = host;
             }
 
             public override string GetKnownRequestHeader(int index)
@@ -63,7 +65,7 @@ namespace RaldeDex.Library.Tests
             // Mono's HttpRequest.Url takes its host from the server name, which a web server derives from the Host header.
             public override string GetServerName()
             {
-                return "www.example.com";
+                return host;
             }
 
             public override void SendKnownResponseHeader(int index, string value)

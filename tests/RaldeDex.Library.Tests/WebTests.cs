@@ -22,6 +22,7 @@ namespace RaldeDex.Library.Tests
             Assert.Contains("Set-Cookie: user=alice; domain=example.com;", added);
             Assert.Contains("expires=" + DateTime.UtcNow.AddDays(7).ToString("ddd, dd MMM yyyy", CultureInfo.InvariantCulture), added);
             Assert.Contains("Set-Cookie: user=alice; domain=example.org", Host.Value.Get("op=domain", null));
+            Assert.Contains("Set-Cookie: user=alice; domain=127.0.0.1;", Host.Value.Get("op=add", null, "127.0.0.1"));
         }
 
         [Fact]

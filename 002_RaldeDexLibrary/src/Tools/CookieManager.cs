@@ -18,7 +18,7 @@ namespace RaldeDex.Library.Tools
             string doMain = HttpContext.Current.Request.Url.Host;
             string[] strArray = doMain.Split('.');
             int length = strArray.Length;
-            if (length >= 2)
+            if (length >= 2 && HttpContext.Current.Request.Url.HostNameType == UriHostNameType.Dns)
             {
                 doMain = string.Format("{0}.{1}", strArray[length - 2], strArray[length - 1]);
             }
