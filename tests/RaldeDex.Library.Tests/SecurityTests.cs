@@ -18,12 +18,12 @@ namespace RaldeDex.Library.Tests
         }
 
         [Fact]
-        public void DesRoundTripsAndFailsWithTheInput()
+        public void DesRoundTripsAndFailsWithNullOrTheInput()
         {
             var encrypted = DES.Encrypt("加密 text", "12345678");
             Assert.NotEqual("加密 text", encrypted);
             Assert.Equal("加密 text", DES.Decrypt(encrypted, "12345678"));
-            Assert.Equal("text", DES.Encrypt("text", "1234"));
+            Assert.Null(DES.Encrypt("text", "1234"));
             Assert.Equal("not base64!", DES.Decrypt("not base64!", "12345678"));
         }
 

@@ -16,7 +16,7 @@ namespace RaldeDex.Library.Security
         /// </summary>
         /// <param name="encryptString">需要加密的明文，推荐编码为UTF-8</param>
         /// <param name="encryptKey">8个字符的秘钥，如12345678</param>
-        /// <returns>返回经过base64编码的密文字符串,失败则返回明文</returns>
+        /// <returns>返回经过base64编码的密文字符串,失败则返回null</returns>
         public static string Encrypt(string encryptString, string encryptKey)
         {
             try
@@ -35,7 +35,7 @@ namespace RaldeDex.Library.Security
             }
             catch
             {
-                return encryptString;
+                return null;
             }
         }
 
