@@ -17,7 +17,7 @@ namespace RaldeDex.Library.Security
         /// <returns></returns>
         public static string GetConnString(string connectionStringName, string dbEncryptkeyPathFile)
         {           
-            string dbContent = ConfigurationManager.ConnectionStrings[connectionStringName].ConnectionString;
+            string dbContent = ConfigurationManager.ConnectionStrings[connectionStringName]?.ConnectionString;
 
             if (string.IsNullOrEmpty(dbContent))
             {
