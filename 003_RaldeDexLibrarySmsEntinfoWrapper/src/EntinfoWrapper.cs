@@ -132,12 +132,11 @@ namespace RaldeDex.Library.Sms.EntinfoWrapper
         // 簡訊呼叫端DLL方法-非同步發送簡訊後回傳
         private void sms_mtCompleted(object sender, async_csmd_sms_ws.mtCompletedEventArgs e)
         {
-            // Reading Result throws if the asynchronous call failed, and this happens outside the
-            // try block.
-            string mt_result = e.Result;
             object k = System.DateTime.Now.Ticks;
             try
             {
+                // Result throws if the asynchronous call failed.
+                string mt_result = e.Result;
                 object k2 = System.DateTime.Now.Ticks;
                 TimeSpan tk = new TimeSpan(Convert.ToInt64(k2) - Convert.ToInt64(k));
             }
