@@ -9,7 +9,7 @@ namespace RaldeDex.Library.Safe
     /// </summary>
     public class AntiXSSHelper
     {
-        private static IAntiXSSSetting zipSetting = new AntiXSSSetting();
+        private static IAntiXSSSetting antiXSSSetting = new AntiXSSSetting();
 
         /// <summary>
         /// 获取AntiXSSHelper实例
@@ -17,7 +17,7 @@ namespace RaldeDex.Library.Safe
         /// <returns>返回AntiXSSHelper实例</returns>
         public static IAntiXSS GetInstance()
         {
-            string[] dSetting = zipSetting.AntiXssType.Split(',');
+            string[] dSetting = antiXSSSetting.AntiXssType.Split(',');
             string assName = dSetting[1];   // 实现IAntiXSS接口的程序集
             string typeName = dSetting[0];  // 实现IAntiXSS接口的类
             Assembly assembly = Assembly.Load(assName);
