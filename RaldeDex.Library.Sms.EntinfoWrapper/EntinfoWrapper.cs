@@ -33,23 +33,18 @@ namespace RaldeDex.Library.Sms.EntinfoWrapper
             string Password = this.Password;
             string SN = this.SN;
             string Ref = "";
-            string Mobile = "";
+            string SendTime = "";
             //產生業務的webservice物件
             csmd_sms_ws.WebServiceSoapClient ws = new csmd_sms_ws.WebServiceSoapClient();
 
             //帳密轉md5帳密
             string strMD5Pw = getMD5(SN + Password);
 
-            object k = System.DateTime.Now.Ticks;
-
-
             // A thrown call, including a null reply, is swallowed and reports false.
             try
             {
                 //mt回傳值
-                string mt_result = ws.mt(SN, strMD5Pw, mobileNumber, message, Ref, Mobile, "");
-                object k2 = System.DateTime.Now.Ticks;
-                TimeSpan tk = new TimeSpan(Convert.ToInt64(k2) - Convert.ToInt64(k));
+                string mt_result = ws.mt(SN, strMD5Pw, mobileNumber, message, Ref, SendTime, "");
 
                 // A reply starting with "-" counts as failure; any other non-empty reply counts as
                 // success. An empty reply leaves the result false.
@@ -105,7 +100,7 @@ namespace RaldeDex.Library.Sms.EntinfoWrapper
             string Password = this.Password;
             string SN = this.SN;
             string Ref = "";
-            string Mobile = "";
+            string SendTime = "";
             //產生業務的webservice物件
             async_csmd_sms_ws.WebServiceSoapClient ws = new async_csmd_sms_ws.WebServiceSoapClient();
 
@@ -115,10 +110,9 @@ namespace RaldeDex.Library.Sms.EntinfoWrapper
             try
             {
                 // *** 非同步呼叫 ***
-                string mt_result = string.Empty;
                 // Each call creates its own client, so the handler is attached once per client.
                 ws.mtCompleted += sms_mtCompleted;
-                ws.mtAsync(SN, strMD5Pw, mobileNumber, message, Ref, Mobile, "");
+                ws.mtAsync(SN, strMD5Pw, mobileNumber, message, Ref, SendTime, "");
                 // True only means the request was started; the service's reply arrives later in
                 // sms_mtCompleted and never reaches the caller.
                 return true;
@@ -132,13 +126,10 @@ namespace RaldeDex.Library.Sms.EntinfoWrapper
         // 簡訊呼叫端DLL方法-非同步發送簡訊後回傳
         private void sms_mtCompleted(object sender, async_csmd_sms_ws.mtCompletedEventArgs e)
         {
-            object k = System.DateTime.Now.Ticks;
             try
             {
                 // Result throws if the asynchronous call failed.
                 string mt_result = e.Result;
-                object k2 = System.DateTime.Now.Ticks;
-                TimeSpan tk = new TimeSpan(Convert.ToInt64(k2) - Convert.ToInt64(k));
             }
             catch
             {
