@@ -12,12 +12,12 @@ namespace RaldeDex.Library.Cache
     public abstract class CacheBase
     {
         /// <summary>
-        /// Keys are reduced to the decimal text of a 32-bit hash, so two different keys can map to
-        /// the same cache key.
+        /// Keys are reduced to the 32 hex characters of their MD5 hash, so two different keys can
+        /// map to the same cache key.
         /// </summary>
         protected virtual string GetHashKey(string key)
         {
-            var hashKey = Hash.Get32BitHash(key).ToString();
+            var hashKey = Hash.Get32BitHash(key);
 
             return hashKey;
         }
